@@ -1,0 +1,3 @@
+using System.Windows;
+namespace DevExpress.Wpf.Bars {
+}

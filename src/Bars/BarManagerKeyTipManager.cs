@@ -1,0 +1,4 @@
+using System.Windows;
+using System.Windows.Controls;
+namespace DevExpress.Wpf.Bars {
+}

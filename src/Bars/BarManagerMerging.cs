@@ -1,0 +1,4 @@
+using System.Windows;
+using DevExpress.Utils;
+namespace DevExpress.Wpf.Bars {
+}

@@ -1,0 +1,4 @@
+using System.Windows.Markup;
+using System.Windows;
+namespace DevExpress.Wpf.Bars {
+}

@@ -1,0 +1,9 @@
+using DevExpress.Wpf.Utils;
+using DevExpress.Wpf.Utils.Themes;
+namespace DevExpress.Wpf.Bars.Themes {
+	/// <summary>
+	/// Empty body: all behaviour comes from ThemeKeyExtensionBase, typed to BarItemThemeKeys.
+	/// </summary>
+	public class BarItemThemeKeyExtension : ThemeKeyExtensionBase<BarItemThemeKeys> {
+	}
+}
