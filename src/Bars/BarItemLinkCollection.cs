@@ -1,9 +1,19 @@
 using System;
+using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media;
 namespace DevExpress.Wpf.Bars {
+	/// <summary>
+	/// The links of one holder, given when the collection is made.
+	/// </summary>
+	public class BarItemLinkCollection : ObservableCollection<BarItemLinkBase> {
+		public BarItemLinkCollection(ILinksHolder holder) {
+			Holder = holder;
+		}
+		public ILinksHolder Holder { get; private set; }
+	}
 	/// <summary>
 	/// Mirrors a BarItemLinkCollection as a flat list. A link whose item is an IInplaceLinksHolder
 	/// becomes a CollectionContainer over a nested collection of that item's links, so its links
@@ -58,7 +68,7 @@ namespace DevExpress.Wpf.Bars {
 			coll.ClearLinkInfos();
 			Remove(cont);
 		}
-		protected virtual void ClearLinkInfos() {
+		protected internal virtual void ClearLinkInfos() {
 			// Always removes the front entry until empty. Containers are cleared before removal,
 			// so nested infos also leave their links' LinkInfos.
 			while(Count > 0) {

@@ -1,4 +1,3 @@
 using System.Windows;
-using DevExpress.Utils;
 namespace DevExpress.Wpf.Bars {
 }

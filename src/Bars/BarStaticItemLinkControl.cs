@@ -1,6 +1,4 @@
 using System.Windows;
-using DevExpress.Xpf.Core;
-using DevExpress.Xpf.Core.Native;
 namespace DevExpress.Wpf.Bars {
 	public class BarStaticItemLinkControl : BarItemLinkControl, ISupportAutoSize {
 		static BarStaticItemLinkControl() {

@@ -3,10 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using DevExpress.Utils;
 using System.Windows.Markup;
 using System.Windows.Automation.Peers;
 
+[assembly: ThemeInfo(ResourceDictionaryLocation.None, ResourceDictionaryLocation.SourceAssembly)]
 namespace DevExpress.Wpf.Bars {
 	#region Delegates
 	/// <summary>

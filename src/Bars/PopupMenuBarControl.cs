@@ -1,6 +1,5 @@
 using System.Windows;
 using DevExpress.Wpf.Utils;
-using DevExpress.Wpf.Bars.Native;
 using DevExpress.Wpf.Bars.Internal;
 using System.Windows.Input;
 using DevExpress.Wpf.Bars.Helpers;

@@ -2,11 +2,9 @@ namespace DevExpress.Wpf.Bars.Customization {
    using System.Collections.Generic;
    using System.Windows;
    using System.Windows.Controls;
-   using DevExpress.Data.Native;
    
    using DevExpress.Wpf.Bars;
 
-   using DevExpress.Wpf.Bars.Native;
    using DevExpress.Wpf.Bars.Helpers;
    using DevExpress.Wpf.Utils.Themes;
    using System.Windows.Controls.Primitives;

@@ -1,0 +1,5 @@
+using System;
+namespace DevExpress.Wpf.Bars {
+	public class ItemClickEventArgs : EventArgs {
+	}
+}
