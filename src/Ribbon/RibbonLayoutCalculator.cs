@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using DevExpress.Utils;
 namespace DevExpress.Wpf.Ribbon {
 	/// <summary>
 	/// Lays out page categories in a row and shrinks page headers when they overflow.
@@ -32,12 +31,12 @@ namespace DevExpress.Wpf.Ribbon {
 		public RibbonControl Ribbon { get { return Panel.Ribbon; } }
 		public RibbonQuickAccessToolbar Toolbar { get { return Panel.Ribbon.Toolbar; } }
 		protected virtual void DeatachToolbar() {
-			ContentControl parent = VisualTreeHelper.GetParent(Toolbar.Control) as ContentControl;
+			ContentControl parent = LogicalTreeHelper.GetParent(Toolbar.Control) as ContentControl;
 			if(parent != null)
 				parent.Content = null;
 		}
 		protected virtual void CheckToolbar() {
-			ContentControl parent = VisualTreeHelper.GetParent(Toolbar.Control) as ContentControl;
+			ContentControl parent = LogicalTreeHelper.GetParent(Toolbar.Control) as ContentControl;
 			if(Ribbon.ToolbarMode == RibbonQuickAccessToolbarMode.ShowAbove && parent != Ribbon.UpperToolbarContainer) {
 				// An element hosted in one ContentControl cannot be content of another, so detach
 				// first.
@@ -50,7 +49,8 @@ namespace DevExpress.Wpf.Ribbon {
 				Ribbon.LowerToolbarContainer.Content = Toolbar.Control;
 				return;
 			}
-			DeatachToolbar();
+			if(Ribbon.ToolbarMode == RibbonQuickAccessToolbarMode.Hide)
+				DeatachToolbar();
 		}
 		/// <summary>
 		/// Infinite space makes each category report its natural width; widths add, height is the

@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using System.Windows;
-using DevExpress.Utils;
 using System.Windows.Data;
 namespace DevExpress.Wpf.Ribbon {
 	public class RibbonPanel : Control {

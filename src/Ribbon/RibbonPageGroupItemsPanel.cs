@@ -1,0 +1,7 @@
+namespace DevExpress.Wpf.Ribbon {
+	public class RibbonPageGroupItemsPanel : RibbonItemsPanel {
+		protected override RibbonLayoutCalculatorBase CreateLayoutCalculator() {
+			return new RibbonPageGroupLayoutCalculator(this);
+		}
+	}
+}
