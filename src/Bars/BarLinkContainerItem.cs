@@ -8,21 +8,21 @@ namespace DevExpress.Wpf.Bars {
 			Links = new BarItemLinkCollection(this);
 		}
 		public BarItemLinkCollection Links { get; private set; }
-		public GlyphSize ItemsGlyphSize { get { return GlyphSize.Default; } }
-		public GlyphSize GetDefaultItemsGlyphSize(LinkContainerType linkContainerType) {
+		GlyphSize ILinksHolder.ItemsGlyphSize { get { return GlyphSize.Default; } }
+		GlyphSize ILinksHolder.GetDefaultItemsGlyphSize(LinkContainerType linkContainerType) {
 			return GlyphSize.Default;
 		}
-		public IEnumerator GetLogicalChildrenEnumerator() {
+		IEnumerator ILinksHolder.GetLogicalChildrenEnumerator() {
 			return Links.GetEnumerator();
 		}
-		public void OnLinkAdded(BarItemLinkBase link) {
+		void ILinksHolder.OnLinkAdded(BarItemLinkBase link) {
 		}
-		public void OnLinkRemoved(BarItemLinkBase link) {
+		void ILinksHolder.OnLinkRemoved(BarItemLinkBase link) {
 		}
 		/// <summary>
 		/// The links are this item's own, so there is nothing to fill them from.
 		/// </summary>
-		public void Update() {
+		void IInplaceLinksHolder.Update() {
 		}
 	}
 }
