@@ -60,12 +60,16 @@ namespace DevExpress.Wpf.Bars {
 		}
 		protected virtual void RemoveLinkInfo(BarItemLinkInfo linkInfo) {
 			linkInfo.LinkBase.LinkInfos.Remove(linkInfo);
+			if(OwnerLinkInfo != null) OwnerLinkInfo.ChildLinks.Remove(linkInfo);
 			Remove(linkInfo);
 		}
 		protected virtual void RemoveContainer(CollectionContainer cont) {
 			BarControlItemLinkCollection coll = cont.Collection as BarControlItemLinkCollection;
 			if(coll == null) return;
+			coll.Source = null;
 			coll.ClearLinkInfos();
+			// The container's own info is no entry here, so this only undoes its registrations.
+			RemoveLinkInfo(coll.OwnerLinkInfo);
 			Remove(cont);
 		}
 		protected internal virtual void ClearLinkInfos() {
@@ -117,13 +121,14 @@ namespace DevExpress.Wpf.Bars {
 				ClearLinkInfos();
 			} else if(e.Action == NotifyCollectionChangedAction.Move) {
 				for(int i = 0; i < e.NewItems.Count; i++) {
-					RemoveAt(e.OldStartingIndex);
+					RemoveCollObject(e.OldItems[i] as BarItemLinkBase);
 					Insert(e.NewStartingIndex + i, GetCollObject(e.NewItems[i] as BarItemLinkBase));
 				}
 			} else if(e.Action == NotifyCollectionChangedAction.Replace) {
 				for(int i = 0; i < e.NewItems.Count; i++) {
 					object item = GetCollObject(e.NewItems[i] as BarItemLinkBase);
-					this[i + e.NewStartingIndex] = item;
+					RemoveCollObject(e.OldItems[i] as BarItemLinkBase);
+					Insert(i + e.NewStartingIndex, item);
 				}
 			}
 		}
