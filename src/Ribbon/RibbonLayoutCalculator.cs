@@ -76,7 +76,7 @@ namespace DevExpress.Wpf.Ribbon {
 		}
 		/// <summary>
 		/// First pass with reductions cleared gives the full width; after reducing, the second pass
-		/// gets reduced sizes. Reports the available width.
+		/// gets reduced sizes. Reports the available width when it is finite.
 		/// </summary>
 		public override Size MeasurePanel(Size availableSize) {
 			CheckToolbar();
@@ -86,7 +86,7 @@ namespace DevExpress.Wpf.Ribbon {
 				ReducePageCategories(availableSize);
 			}
 			desired = MeasurePanelCore(false);
-			if(!double.IsNaN(availableSize.Width))
+			if(!double.IsNaN(availableSize.Width) && !double.IsInfinity(availableSize.Width))
 				desired.Width = availableSize.Width;
 			return desired;
 		}
@@ -119,7 +119,7 @@ namespace DevExpress.Wpf.Ribbon {
 		protected virtual double GetTotalPageTextIndent() {
 			double result = 0.0;
 			foreach(RibbonPageCategoryControl cat in Panel.Children)
-				result += cat.Panel.GetTotalPageTextIndent();
+				if(cat.Panel != null) result += cat.Panel.GetTotalPageTextIndent();
 			return result;
 		}
 		protected virtual void ArrangePanelCore() {
@@ -140,14 +140,14 @@ namespace DevExpress.Wpf.Ribbon {
 			int result = 0;
 			foreach(RibbonPageCategoryControl cat in Panel.Children)
 			{
-				result += cat.Panel.GetVisiblePagesCount();
+				if(cat.Panel != null) result += cat.Panel.GetVisiblePagesCount();
 			}
 			return result;
 		}
 		protected virtual double GetAvailableTotalReduceWidth() {
 			double result = 0.0;
 			foreach(RibbonPageCategoryControl cat in Panel.Children)
-				foreach(RibbonPageHeaderControl page in cat.Panel.Children)
+				if(cat.Panel != null) foreach(RibbonPageHeaderControl page in cat.Panel.Children)
 					result += GetPageAvailableReduceWidth(page);
 			return result;
 		}
@@ -167,7 +167,7 @@ namespace DevExpress.Wpf.Ribbon {
 			int totalPages = GetTotalPagesCount();
 			double widthPerPage = totalPages > 0 ? reduceWidth / totalPages : reduceWidth;
 			foreach(RibbonPageCategoryControl cat in Panel.Children)
-				foreach(RibbonPageHeaderControl page in cat.Panel.Children) {
+				if(cat.Panel != null) foreach(RibbonPageHeaderControl page in cat.Panel.Children) {
 					double reduceWidthForPage = GetPageAvailableReduceWidth(page);
 					if(widthPerPage < reduceWidthForPage)
 						reduceWidthForPage = widthPerPage;
@@ -186,7 +186,8 @@ namespace DevExpress.Wpf.Ribbon {
 			double totalReduceWidth = GetAvailableTotalReduceWidth();
 			double reduceFactor = totalReduceWidth < reduceWidth ? 1.0 : reduceWidth / totalReduceWidth;
 			foreach(RibbonPageCategoryControl cat in Panel.Children)
-				foreach(RibbonPageHeaderControl page in cat.Panel.Children) {
+				if(cat.Panel != null) foreach(RibbonPageHeaderControl page in cat.Panel.Children) {
+					if(page.ContentPresenter == null) continue;
 					double availableReduceWidth = GetPageAvailableReduceWidth(page);
 					result += availableReduceWidth * reduceFactor;
 					page.ContentPresenter.ReduceWidth = availableReduceWidth * reduceFactor;
