@@ -30,7 +30,7 @@ namespace DevExpress.Wpf.Ribbon {
 		public double ContentBestWidth { get; set; }
 		public RibbonControl Ribbon { get { return Panel.Ribbon; } }
 		public RibbonQuickAccessToolbar Toolbar { get { return Panel.Ribbon.Toolbar; } }
-		protected virtual void DeatachToolbar() {
+		protected virtual void DetachToolbar() {
 			ContentControl parent = LogicalTreeHelper.GetParent(Toolbar.Control) as ContentControl;
 			if(parent != null)
 				parent.Content = null;
@@ -40,17 +40,17 @@ namespace DevExpress.Wpf.Ribbon {
 			if(Ribbon.ToolbarMode == RibbonQuickAccessToolbarMode.ShowAbove && parent != Ribbon.UpperToolbarContainer) {
 				// An element hosted in one ContentControl cannot be content of another, so detach
 				// first.
-				DeatachToolbar();
+				DetachToolbar();
 				Ribbon.UpperToolbarContainer.Content = Toolbar.Control;
 				return;
 			}
 			if(Ribbon.ToolbarMode == RibbonQuickAccessToolbarMode.ShowBelow && parent != Ribbon.LowerToolbarContainer) {
-				DeatachToolbar();
+				DetachToolbar();
 				Ribbon.LowerToolbarContainer.Content = Toolbar.Control;
 				return;
 			}
 			if(Ribbon.ToolbarMode == RibbonQuickAccessToolbarMode.Hide)
-				DeatachToolbar();
+				DetachToolbar();
 		}
 		/// <summary>
 		/// Infinite space makes each category report its natural width; widths add, height is the
