@@ -125,8 +125,7 @@ namespace DevExpress.Wpf.Ribbon {
 		protected virtual void ArrangePanelCore() {
 			Rect rect = new Rect(0, 0, 0, 0);
 			foreach(RibbonPageCategoryControl cat in Panel.Children) {
-				Size desiredSize = cat.DesiredSize;
-				rect.Width = desiredSize.Width;
+				rect.Width = cat.DesiredSize.Width;
 				rect.Height = cat.DesiredSize.Height;
 				cat.Arrange(rect);
 				rect.X += rect.Width;
@@ -203,7 +202,7 @@ namespace DevExpress.Wpf.Ribbon {
 			reduceWidth -= ReducePagesTextIndent(reduceWidth);
 			if(reduceWidth < 0.5)
 				return;
-			reduceWidth = ReducePagesContentWidth(reduceWidth);
+			ReducePagesContentWidth(reduceWidth);
 		}
 	}
 }

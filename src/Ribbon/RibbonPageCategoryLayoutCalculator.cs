@@ -26,8 +26,7 @@ namespace DevExpress.Wpf.Ribbon {
 		public override Size ArrangePanel(Size finalSize) {
 			Rect rect = new Rect(0, 0, 0, 0);
 			foreach(RibbonPageHeaderControl page in Panel.Children) {
-				Size desiredSize = page.DesiredSize;
-				rect.Width = desiredSize.Width;
+				rect.Width = page.DesiredSize.Width;
 				rect.Height = page.DesiredSize.Height;
 				page.Arrange(rect);
 				rect.X += rect.Width;
