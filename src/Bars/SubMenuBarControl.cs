@@ -38,7 +38,7 @@ namespace DevExpress.Wpf.Bars {
 			if(links != null) UpdateItemsSource(links);
 		}
 		protected virtual void UpdateItemsSource(BarItemLinkCollection itemLinks) {
-			ItemsSource = (IEnumerable)new BarControlItemLinkCollection(null, itemLinks);
+			ItemsSource = new BarControlItemLinkCollection(null, itemLinks);
 			CalculateMaxGlyphSize();
 		}
 		protected SubMenuClientPanel SubMenuPanel { get { return Panel as SubMenuClientPanel; } }
@@ -47,8 +47,7 @@ namespace DevExpress.Wpf.Bars {
 		/// shown.
 		/// </summary>
 		protected internal virtual void OnIsOpenCoerce(object baseValue) {
-			bool val = (bool)baseValue;
-			if(val) ForceCalcMaxGlyphSize();
+			if((bool)baseValue) ForceCalcMaxGlyphSize();
 		}
 		private BarManager ManagerCore { get; set; }
 		protected internal virtual void OnIsOpenChanged(DependencyPropertyChangedEventArgs e) {
