@@ -156,8 +156,8 @@ namespace DevExpress.Wpf.Bars {
 		protected virtual void UpdateFromSource() {
 			if(Source == null) return;
 			foreach(BarItemLinkBase linkBase in Source) {
-				BarItemLink source = linkBase as BarItemLink;
-				IInplaceLinksHolder item = source != null ? source.Item as IInplaceLinksHolder : null;
+				BarItemLink link = linkBase as BarItemLink;
+				IInplaceLinksHolder item = link != null ? link.Item as IInplaceLinksHolder : null;
 				BarItemLinkInfo linkInfo = new BarItemLinkInfo(linkBase);
 				if(OwnerLinkInfo != null) OwnerLinkInfo.ChildLinks.Add(linkInfo);
 				if(item != null) {
