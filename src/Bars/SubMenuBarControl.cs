@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Collections;
 using System.Windows.Input;
 using DevExpress.Wpf.Utils;
 using DevExpress.Wpf.Utils.Themes;
